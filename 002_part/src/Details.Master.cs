@@ -1,0 +1,15 @@
+using System;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+
+public partial class Details : System.Web.UI.MasterPage
+{
+    /// <summary>
+    /// Nothing runs per request; this template renders from markup alone.
+    /// </summary>
+    protected void Page_Load(object sender, EventArgs e)
+    {
+
+    }
+}

@@ -1,0 +1,31 @@
+using System;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+public partial class PressCenter : System.Web.UI.Page
+{
+
+
+    protected void Page_Load(object sender, EventArgs e)
+    {
+
+    }
+#region Profile Properties
+/// <summary>
+/// Throws InvalidCastException if the context's profile is not a DefaultProfile; returns null when
+/// the context holds none.
+/// </summary>
+protected System.Web.Profile.DefaultProfile Profile
+{
+    get
+    {    return (System.Web.Profile.DefaultProfile)this.Context.Profile;        }
+}
+#endregion
+#region Auto-Wired Instance Properties
+protected global::System.Web.HttpApplication ApplicationInstance
+{    get
+    {    return this.Context.ApplicationInstance;        }
+}
+#endregion
+}

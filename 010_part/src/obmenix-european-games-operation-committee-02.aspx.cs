@@ -1,0 +1,42 @@
+using System;
+using System.Web;
+using System.Web.Profile;
+using System.Web.UI;
+
+// Specify that the Page directive (in the markup file), 
+// contains an Inherits attribute that points to
+// the name of this class:
+
+public partial class galnefen_02 : System.Web.UI.Page
+{
+	/// <summary>
+	/// The Profile property of this class returns the profile of the current user.  
+	/// </summary>
+
+	protected new DefaultProfile Profile
+	{
+		get
+		{
+			// The cast throws InvalidCastException whenever the current profile is not a
+			// DefaultProfile.
+			return (DefaultProfile)Context.Profile;
+		}
+	}
+
+    /// <summary>
+    /// Shortens the calls for Page.ApplicationInstance
+    /// </summary>
+    protected new HttpApplication ApplicationInstance
+    {
+        get
+        {
+            // Read from the current request's context on every access, never cached.
+            return Context.ApplicationInstance;
+        }
+    }
+
+
+	protected void Page_Load(object sender, EventArgs e)
+	{
+	}
+}
