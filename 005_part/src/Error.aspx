@@ -1,0 +1,1 @@
+<%@ Page Language="C#" CodeBehind="Error.aspx.cs" Inherits="Error" %>

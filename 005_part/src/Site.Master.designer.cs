@@ -1,0 +1,11 @@
+// The controls of Site.Master that Site.Master.cs reads.
+public partial class Site
+{
+    protected global::System.Web.UI.HtmlControls.HtmlInputText name;
+    protected global::System.Web.UI.HtmlControls.HtmlInputText email;
+    protected global::System.Web.UI.HtmlControls.HtmlInputText Phone;
+    protected global::System.Web.UI.HtmlControls.HtmlInputText Company;
+    protected global::System.Web.UI.HtmlControls.HtmlInputText Position;
+    protected global::System.Web.UI.HtmlControls.HtmlInputText modul;
+    protected global::System.Web.UI.HtmlControls.HtmlTextArea Message;
+}
