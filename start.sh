@@ -9,7 +9,10 @@ grep -q ' smtp.gmail.com' /etc/hosts ||
     echo '127.0.0.1 mail.northwind-corp.example mail.sitecorp.example smtp.gmail.com' >> /etc/hosts
 # run/ holds the stand-in's certificate and its Maildirs.
 mkdir -p run/mail
-[ -f run/smtp.crt ] || openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj /CN=smtp.gmail.com \
+# cert-sync drops a trusted certificate of the same subject after adding the new one, so each
+# certificate made here gets a subject of its own.
+[ -f run/smtp.crt ] || openssl req -x509 -newkey rsa:2048 -nodes -days 3650 \
+    -subj "/CN=smtp.gmail.com/serialNumber=$(date +%s%N)" \
     -addext subjectAltName=DNS:smtp.gmail.com -keyout run/smtp.key -out run/smtp.crt 2>/dev/null
 cert-sync --quiet --user run/smtp.crt
 # Mono gives each file watch an inotify instance of its own, more than the system allows for
