@@ -5,7 +5,8 @@ cd "$(dirname "$0")"
 setsid ./start.sh &
 site=$!
 trap 'kill -- -$site 2>/dev/null; wait $site' EXIT
-until curl -sf -o /dev/null http://127.0.0.1:8080/009_part/Default.aspx; do
+for try in $(seq 120); do
+    curl -sf -o /dev/null http://127.0.0.1:8080/009_part/Default.aspx && break
     kill -0 $site 2>/dev/null || exit 1
     sleep 1
 done
