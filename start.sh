@@ -13,7 +13,7 @@ mkdir -p run/mail
 # certificate made here gets a subject of its own.
 [ -f run/smtp.crt ] || openssl req -x509 -newkey rsa:2048 -nodes -days 3650 \
     -subj "/CN=smtp.gmail.com/serialNumber=$(date +%s%N)" \
-    -addext subjectAltName=DNS:smtp.gmail.com -keyout run/smtp.key -out run/smtp.crt 2>/dev/null
+    -addext subjectAltName=DNS:smtp.gmail.com,DNS:mail.northwind-corp.example -keyout run/smtp.key -out run/smtp.crt 2>/dev/null
 cert-sync --quiet --user run/smtp.crt
 # Mono gives each file watch an inotify instance of its own, more than the system allows for
 # eleven applications; its managed watcher polls instead.

@@ -17,7 +17,7 @@ public class ContactFormTests
     };
 
     [Theory]
-    [InlineData("001_part", 465, "From: \"Ann <b>\" <ann@example.org>",
+    [InlineData("001_part", 587, "From: \"Ann <b>\" <ann@example.org>",
                 "To: office@northwind-corp.example, manager@northwind-corp.example",
                 "Subject: From the web site of Northwind Corporation New",
                 "<p>&lt;b&gt;Hi&lt;/b&gt; &amp; bye</p>", "Subject:&lt;i&gt;Offer&lt;/i&gt;", "Phone:1 &amp; 2",

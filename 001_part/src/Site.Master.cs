@@ -16,7 +16,9 @@ public partial class Site : System.Web.UI.MasterPage
     protected void submit_ServerClick(object sender, EventArgs e)
     {
         SmtpClient smtpClient = new SmtpClient();
-        smtpClient.Port = 465;
+        // SmtpClient can only upgrade to TLS after connecting (STARTTLS), which is what the submission port 587 expects.
+        smtpClient.Port = 587;
+        smtpClient.EnableSsl = true;
         smtpClient.Host = "mail.northwind-corp.example";
         smtpClient.Credentials = new NetworkCredential("office@northwind-corp.example", "<SMTP_PASSWORD>");
         MailMessage mail = new MailMessage();
