@@ -13,7 +13,7 @@ public partial class Partners : System.Web.UI.Page
 	/// The Profile property of this class returns the profile of the current user.  
 	/// </summary>
 
-	protected new DefaultProfile Profile
+	protected DefaultProfile Profile
 	{
 		// Throws InvalidCastException when the current profile is not a DefaultProfile.
 		get
@@ -25,7 +25,7 @@ public partial class Partners : System.Web.UI.Page
     /// <summary>
     /// Shortens the calls for Page.ApplicationInstance
     /// </summary>
-    protected new HttpApplication ApplicationInstance
+    protected HttpApplication ApplicationInstance
     {
         get
         {

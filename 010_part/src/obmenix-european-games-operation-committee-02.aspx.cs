@@ -13,7 +13,7 @@ public partial class galnefen_02 : System.Web.UI.Page
 	/// The Profile property of this class returns the profile of the current user.  
 	/// </summary>
 
-	protected new DefaultProfile Profile
+	protected DefaultProfile Profile
 	{
 		get
 		{
@@ -26,7 +26,7 @@ public partial class galnefen_02 : System.Web.UI.Page
     /// <summary>
     /// Shortens the calls for Page.ApplicationInstance
     /// </summary>
-    protected new HttpApplication ApplicationInstance
+    protected HttpApplication ApplicationInstance
     {
         get
         {
